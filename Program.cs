@@ -1,10 +1,11 @@
 #:property EnableDefaultCompileItems=true
 #:property Nullable=disable
 #:property PublishAot=false
-// Plays the engine's part: the object leaves the view, then falls one unit a frame.
+// Plays the engine's part.
 var detector = new VisibilityDetector { distancePast = 2 };
 detector.onBecameInvisible = () => Console.WriteLine(detector.transform.position.y);
 detector.transform.position.y = -3;
+detector.SendMessage("OnBecameInvisible");
 detector.SendMessage("OnBecameInvisible");
 for (int frame = 0; frame < 5; frame++)
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// The game's state, which the scripts check before they act.
+/// Holds the game's state.
 /// </summary>
 public class GameController
 {

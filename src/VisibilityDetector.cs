@@ -13,6 +13,7 @@ public class VisibilityDetector : MonoBehaviour
 
 	private void OnBecameInvisible()
 	{
+		StopAllCoroutines();
 		if (gameObject.activeInHierarchy && GameController.Instance.CurrentState == GameController.GameState.Playing)
 			StartCoroutine(RaiseEventAfterDelay());
 	}

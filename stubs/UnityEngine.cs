@@ -31,6 +31,11 @@ namespace UnityEngine
 			routines.RemoveAll(routine => !routine.MoveNext());
 		}
 
+		public void StopAllCoroutines()
+		{
+			routines.Clear();
+		}
+
 		public void SendMessage(string methodName)
 		{
 			GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
