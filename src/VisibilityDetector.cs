@@ -20,11 +20,10 @@ public class VisibilityDetector : MonoBehaviour
 
 	private IEnumerator RaiseEventAfterDelay()
 	{
-		Transform t = transform;
 		// Example: y = -3, distancePast = 2 gives target 5.
-		float targetPos = Mathf.Abs(Mathf.Abs(t.position.y) + distancePast);
+		float targetPos = Mathf.Abs(Mathf.Abs(transform.position.y) + distancePast);
 
-		while (Mathf.Abs(t.position.y) < targetPos)
+		while (Mathf.Abs(transform.position.y) < targetPos)
 		{
 			yield return null;
 		}
