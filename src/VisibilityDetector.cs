@@ -21,9 +21,9 @@ public class VisibilityDetector : MonoBehaviour
 	private IEnumerator RaiseEventAfterDelay()
 	{
 		// Example: y = -3, distancePast = 2 gives target 5.
-		float targetPos = Mathf.Abs(Mathf.Abs(transform.position.y) + distancePast);
+		float targetDistance = Mathf.Abs(Mathf.Abs(transform.position.y) + distancePast);
 
-		while (Mathf.Abs(transform.position.y) < targetPos)
+		while (Mathf.Abs(transform.position.y) < targetDistance)
 		{
 			yield return null;
 		}
